@@ -4,8 +4,6 @@ using System;
 
 namespace WinUICommunity.Components.Components_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.UI.Xaml.Markup.Compiler", " 3.0.0.2406")]
-    [global::System.Diagnostics.DebuggerNonUserCode]
     internal partial class XamlTypeInfoProvider
     {
         private object get_100_SelectorBar_SelectedItem(object instance)

@@ -69,7 +69,7 @@ namespace WinUICommunity.Components.Components_XamlTypeInfo
         private object Activate_66_Bool2CornerRadiusConverter() { return new global::WinUICommunity.Bool2CornerRadiusConverter(); }
         private object Activate_67_ValidationEnabledConverter() { return new global::WinUICommunity.ValidationEnabledConverter(); }
         private object Activate_68_BoolToVisibilityConverter() { return new global::WinUICommunity.BoolToVisibilityConverter(); }
-        private object Activate_69_BoolToObjectConverter() { return new global::WinUICommunity.BoolToObjectConverter(); }
+        private object Activate_69_BoolToObjectConverter() { return new global::WinUICommunity.Components.BoolToObjectConverter(); }
         private object Activate_70_GridLengthConverter() { return new global::WinUICommunity.GridLengthConverter(); }
         private object Activate_71_CornerRadiusSplitConverter() { return new global::WinUICommunity.CornerRadiusSplitConverter(); }
         private object Activate_72_LineDashStrokeArrayConverter() { return new global::WinUICommunity.LineDashStrokeArrayConverter(); }
@@ -109,9 +109,9 @@ namespace WinUICommunity.Components.Components_XamlTypeInfo
         private object Activate_137_StackLayout() { return new global::Microsoft.UI.Xaml.Controls.StackLayout(); }
         private object Activate_138_VirtualizingLayout() { return new global::Microsoft.UI.Xaml.Controls.VirtualizingLayout(); }
         private object Activate_140_AnimatedIcon() { return new global::Microsoft.UI.Xaml.Controls.AnimatedIcon(); }
-        private object Activate_142_IsNullOrEmptyStateTrigger() { return new global::WinUICommunity.IsNullOrEmptyStateTrigger(); }
-        private object Activate_144_IsEqualStateTrigger() { return new global::WinUICommunity.IsEqualStateTrigger(); }
-        private object Activate_145_ControlSizeTrigger() { return new global::WinUICommunity.ControlSizeTrigger(); }
+        private object Activate_142_IsNullOrEmptyStateTrigger() { return new global::WinUICommunity.Components.IsNullOrEmptyStateTrigger(); }
+        private object Activate_144_IsEqualStateTrigger() { return new global::WinUICommunity.Components.IsEqualStateTrigger(); }
+        private object Activate_145_ControlSizeTrigger() { return new global::WinUICommunity.Components.ControlSizeTrigger(); }
         private object Activate_146_ProgressRing() { return new global::Microsoft.UI.Xaml.Controls.ProgressRing(); }
         private object Activate_148_InfoBarPanel() { return new global::Microsoft.UI.Xaml.Controls.Primitives.InfoBarPanel(); }
         private object Activate_149_AnimatedGlobalNavigationButtonVisualSource() { return new global::Microsoft.UI.Xaml.Controls.AnimatedVisuals.AnimatedGlobalNavigationButtonVisualSource(); }

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace WinUICommunity.Components;
+
+public class CopyButton : Button
+{
+}

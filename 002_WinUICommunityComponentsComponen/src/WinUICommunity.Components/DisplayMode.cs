@@ -1,0 +1,7 @@
+namespace WinUICommunity.Components;
+
+public enum DisplayMode
+{
+    Standard,
+    Tall
+}

@@ -1,0 +1,14 @@
+namespace WinUICommunity.Components;
+
+public enum GrowlTransition
+{
+    AddDeleteThemeTransition,
+    ContentThemeTransition,
+    EdgeUIThemeTransition,
+    EntranceThemeTransition,
+    NavigationThemeTransition,
+    PaneThemeTransition,
+    PopupThemeTransition,
+    ReorderThemeTransition,
+    RepositionThemeTransition
+}

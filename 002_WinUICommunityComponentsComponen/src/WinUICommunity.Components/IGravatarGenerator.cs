@@ -1,0 +1,5 @@
+namespace WinUICommunity.Components;
+
+public interface IGravatarGenerator
+{
+}

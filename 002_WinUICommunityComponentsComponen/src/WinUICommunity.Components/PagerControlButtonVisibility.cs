@@ -1,0 +1,8 @@
+namespace WinUICommunity.Components;
+
+public enum PagerControlButtonVisibility
+{
+    Visible,
+    HiddenOnEdge,
+    Hidden
+}

@@ -1,0 +1,9 @@
+namespace WinUICommunity.Components;
+
+public enum PagerControlDisplayMode
+{
+    Auto,
+    ComboBox,
+    NumberBox,
+    ButtonPanel
+}

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml;
+
+namespace WinUICommunity.Components;
+
+public class PagerControlTemplateSettings : DependencyObject
+{
+}

@@ -1,0 +1,7 @@
+namespace WinUICommunity.Components;
+
+public enum StretchChild
+{
+    None,
+    Last
+}

@@ -1,0 +1,8 @@
+namespace WinUICommunity.Components;
+
+public enum VisualType
+{
+    Small,
+    SmallOutline,
+    Large
+}

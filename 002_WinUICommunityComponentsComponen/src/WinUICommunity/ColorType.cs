@@ -1,0 +1,7 @@
+namespace WinUICommunity;
+
+public enum ColorType
+{
+    Normal,
+    NormalLarge
+}

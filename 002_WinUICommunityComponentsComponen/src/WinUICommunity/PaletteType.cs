@@ -1,0 +1,8 @@
+namespace WinUICommunity;
+
+public enum PaletteType
+{
+    TabView,
+    Circle,
+    Rectangle
+}
