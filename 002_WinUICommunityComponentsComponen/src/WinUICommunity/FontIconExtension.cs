@@ -1,0 +1,5 @@
+namespace WinUICommunity;
+
+public class FontIconExtension : TextIconExtension
+{
+}

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml;
+
+namespace WinUICommunity;
+
+public class ItemTemplates : ResourceDictionary
+{
+}

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Markup;
+
+namespace WinUICommunity;
+
+public abstract class TextIconExtension : MarkupExtension
+{
+}
