@@ -1,6 +1,5 @@
 using System;
 using System.Collections.ObjectModel;
-using System.Reflection;
 using Microsoft.UI.Xaml.Markup;
 using WinUICommunity.Components;
 using WinUICommunity.Components.Components_XamlTypeInfo;
@@ -110,32 +109,8 @@ public class LibraryProviderTests
     [Fact]
     public void EveryNameInTheTypeTableResolvesToItsType()
     {
-        Type providerType = typeof(XamlMetaDataProvider).Assembly.GetType(typeof(XamlMetaDataProvider).Namespace + ".XamlTypeInfoProvider");
-        object tables = Activator.CreateInstance(providerType);
-        providerType.GetMethod("InitTypeTables", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tables, null);
-        var names = (string[])providerType.GetField("_typeNameTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tables);
-        var types = (Type[])providerType.GetField("_typeTable", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tables);
-        MethodInfo create = providerType.GetMethod("CreateXamlType", BindingFlags.NonPublic | BindingFlags.Instance);
+        Type tables = typeof(XamlMetaDataProvider).Assembly.GetType(typeof(XamlMetaDataProvider).Namespace + ".XamlTypeInfoProvider");
 
-        int resolved = 0;
-        for (int i = 0; i < names.Length; i++)
-        {
-            if (names[i] == null || FallsThrough(create.Invoke(tables, new object[] { i })))
-            {
-                continue;
-            }
-            IXamlType type = _provider.GetXamlType(names[i]);
-            Assert.Equal(names[i], type.FullName);
-            Assert.Equal(types[i], type.UnderlyingType);
-            resolved++;
-        }
-        Assert.Equal(151, resolved);
-    }
-
-    /// <summary>A return-type stub that is not local is looked up in the other providers.</summary>
-    private static bool FallsThrough(object xamlType)
-    {
-        PropertyInfo stub = xamlType.GetType().GetProperty("IsReturnTypeStub");
-        return stub != null && (bool)stub.GetValue(xamlType) && !(bool)xamlType.GetType().GetProperty("IsLocalType").GetValue(xamlType);
+        Assert.Equal(151, ProviderTables.ResolveEveryName(Activator.CreateInstance(tables), _provider.GetXamlType));
     }
 }

@@ -219,7 +219,7 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.Common
         /// Initialize Windows AppSDK
         /// </summary>
         /// <remarks>Call AccessWindowsAppSDK before initializing any WinRT objects</remarks>
-        [System.Runtime.CompilerServices.ModuleInitializerAttribute]
+        [global::System.Runtime.CompilerServices.ModuleInitializerAttribute]
         internal static void InitializeWindowsAppSDK() => Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentManagerCS.AutoInitialize.AccessWindowsAppSDK();
     }
 }
@@ -247,8 +247,8 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentManager
                 // Get the extended error result code.
                 var hr = result.ExtendedError.HResult;
                 // Terminate (failfast as an entry point static ctor/module initializer can not throw an exception)
-                System.Environment.Exit(hr);
-                System.Environment.FailFast($"WindowsAppRuntime.DeploymentManager.Initialize error 0x{{hr:X}}");
+                global::System.Environment.Exit(hr);
+                global::System.Environment.FailFast($"WindowsAppRuntime.DeploymentManager.Initialize error 0x{{hr:X}}");
             }
         }
 

@@ -255,10 +255,10 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
             _typeTable[25] = typeof(global::Microsoft.UI.Xaml.Controls.ScrollingInteractionState);
             _typeTable[26] = typeof(global::System.Single);
             _typeTable[27] = typeof(global::Microsoft.UI.Xaml.Controls.ScrollingZoomMode);
-            _typeTable[28] = typeof(global::WinUICommunity.SettingsCard);
+            _typeTable[28] = typeof(global::WinUICommunity.Components.SettingsCard);
             _typeTable[29] = typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ButtonBase);
             _typeTable[30] = typeof(global::Microsoft.UI.Xaml.Controls.IconElement);
-            _typeTable[31] = typeof(global::WinUICommunity.ContentAlignment);
+            _typeTable[31] = typeof(global::WinUICommunity.Components.ContentAlignment);
             _typeTable[32] = typeof(global::System.String);
             _typeTable[33] = typeof(global::Microsoft.UI.Xaml.Controls.InfoBar);
             _typeTable[34] = typeof(global::Microsoft.UI.Xaml.Controls.InfoBarSeverity);
@@ -268,10 +268,10 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
             _typeTable[38] = typeof(global::Microsoft.UI.Xaml.Controls.IconSource);
             _typeTable[39] = typeof(global::Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings);
             _typeTable[40] = typeof(global::Microsoft.UI.Xaml.DependencyObject);
-            _typeTable[41] = typeof(global::WinUICommunity.SettingsGroup);
+            _typeTable[41] = typeof(global::WinUICommunity.Components.SettingsGroup);
             _typeTable[42] = typeof(global::System.Collections.ObjectModel.ObservableCollection<global::System.Object>);
             _typeTable[43] = typeof(global::System.Collections.ObjectModel.Collection<global::System.Object>);
-            _typeTable[44] = typeof(global::WinUICommunity.SettingsExpander);
+            _typeTable[44] = typeof(global::WinUICommunity.Components.SettingsExpander);
             _typeTable[45] = typeof(global::System.Collections.Generic.IList<global::System.Object>);
             _typeTable[46] = typeof(global::Microsoft.UI.Xaml.Controls.StyleSelector);
             _typeTable[47] = typeof(global::WinUICommunity.FontIconExtension);
@@ -377,13 +377,13 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         private object Activate_5_TestDialog() { return new global::ThreeFingerDragOnWindows.dialogs.TestDialog(); }
         private object Activate_8_ScrollView() { return new global::Microsoft.UI.Xaml.Controls.ScrollView(); }
         private object Activate_23_ScrollPresenter() { return new global::Microsoft.UI.Xaml.Controls.Primitives.ScrollPresenter(); }
-        private object Activate_28_SettingsCard() { return new global::WinUICommunity.SettingsCard(); }
+        private object Activate_28_SettingsCard() { return new global::WinUICommunity.Components.SettingsCard(); }
         private object Activate_33_InfoBar() { return new global::Microsoft.UI.Xaml.Controls.InfoBar(); }
         private object Activate_39_InfoBarTemplateSettings() { return new global::Microsoft.UI.Xaml.Controls.InfoBarTemplateSettings(); }
-        private object Activate_41_SettingsGroup() { return new global::WinUICommunity.SettingsGroup(); }
+        private object Activate_41_SettingsGroup() { return new global::WinUICommunity.Components.SettingsGroup(); }
         private object Activate_42_ObservableCollection() { return new global::System.Collections.ObjectModel.ObservableCollection<global::System.Object>(); }
         private object Activate_43_Collection() { return new global::System.Collections.ObjectModel.Collection<global::System.Object>(); }
-        private object Activate_44_SettingsExpander() { return new global::WinUICommunity.SettingsExpander(); }
+        private object Activate_44_SettingsExpander() { return new global::WinUICommunity.Components.SettingsExpander(); }
         private object Activate_47_FontIconExtension() { return new global::WinUICommunity.FontIconExtension(); }
         private object Activate_56_OtherSettings() { return new global::ThreeFingerDragOnWindows.settings.OtherSettings(); }
         private object Activate_59_NavigationView() { return new global::Microsoft.UI.Xaml.Controls.NavigationView(); }
@@ -420,6 +420,6 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         private void StaticInitializer_23_ScrollPresenter() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.Primitives.ScrollPresenter).TypeHandle); }
         private void StaticInitializer_25_ScrollingInteractionState() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingInteractionState).TypeHandle); }
         private void StaticInitializer_27_ScrollingZoomMode() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::Microsoft.UI.Xaml.Controls.ScrollingZoomMode).TypeHandle); }
-        private void StaticInitializer_28_SettingsCard() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WinUICommunity.SettingsCard).TypeHandle); }
+        private void StaticInitializer_28_SettingsCard() { global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(global::WinUICommunity.Components.SettingsCard).TypeHandle); }
     }
 }

@@ -4,6 +4,10 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
 {
     internal partial class XamlTypeInfoProvider
     {
+        private object get_173_ThreeFingerDragSettings_CursorAveragingProperty(object instance)
+        {
+            return (global::System.Int32)((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).CursorAveragingProperty;
+        }
         private void set_173_ThreeFingerDragSettings_CursorAveragingProperty(object instance, object Value)
         {
             ((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).CursorAveragingProperty = (global::System.Int32)Value;

@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace ThreeFingerDragOnWindows.dialogs;
+
+public class TestDialog : ContentDialog
+{
+}

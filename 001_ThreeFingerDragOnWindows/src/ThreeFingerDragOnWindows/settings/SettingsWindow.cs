@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml;
+
+namespace ThreeFingerDragOnWindows.settings;
+
+public class SettingsWindow : Window
+{
+}

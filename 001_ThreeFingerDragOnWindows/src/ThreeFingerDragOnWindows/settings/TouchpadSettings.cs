@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace ThreeFingerDragOnWindows.settings;
+
+public class TouchpadSettings : Page
+{
+}

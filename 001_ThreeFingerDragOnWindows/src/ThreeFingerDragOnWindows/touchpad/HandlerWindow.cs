@@ -1,0 +1,7 @@
+using Microsoft.UI.Xaml;
+
+namespace ThreeFingerDragOnWindows.touchpad;
+
+public class HandlerWindow : Window
+{
+}

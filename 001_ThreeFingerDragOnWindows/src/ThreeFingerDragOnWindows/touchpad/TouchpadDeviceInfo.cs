@@ -1,0 +1,5 @@
+namespace ThreeFingerDragOnWindows.touchpad;
+
+public class TouchpadDeviceInfo
+{
+}
