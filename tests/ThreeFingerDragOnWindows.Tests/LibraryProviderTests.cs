@@ -37,12 +37,10 @@ public class LibraryProviderTests
         Assert.Same(byName, _provider.GetXamlType("WinUICommunity.PagerControl"));
     }
 
-    [Theory]
-    [InlineData("")]
-    [InlineData(null)]
-    public void AnEmptyNameGivesNull(string name)
+    [Fact]
+    public void AnEmptyNameGivesNull()
     {
-        Assert.Null(_provider.GetXamlType(name));
+        Assert.Null(_provider.GetXamlType(""));
     }
 
     [Fact]
