@@ -2691,6 +2691,8 @@ namespace WinUICommunity.Components.Components_XamlTypeInfo
                 xamlMember = new global::WinUICommunity.Components.Components_XamlTypeInfo.XamlMember(this, "IsSubItem", "Boolean");
                 xamlMember.SetTargetTypeName("Microsoft.UI.Xaml.DependencyObject");
                 xamlMember.SetIsAttachable();
+                xamlMember.Getter = (get_337_NavigationViewItemAttach_IsSubItem);
+                xamlMember.Setter = (set_337_NavigationViewItemAttach_IsSubItem);
                 break;
 
                 case "WinUICommunity.NavigationViewItemStyleSelector.SubLevelTemplate":

@@ -294,6 +294,14 @@ namespace WinUICommunity.Components.Components_XamlTypeInfo
         {
             ((global::Microsoft.UI.Xaml.Controls.NavigationViewItemBase)instance).IsSelected = (global::System.Boolean)Value;
         }
+        private object get_337_NavigationViewItemAttach_IsSubItem(object instance)
+        {
+            return global::WinUICommunity.Components.NavigationViewItemAttach.GetIsSubItem((global::Microsoft.UI.Xaml.DependencyObject)instance);
+        }
+        private void set_337_NavigationViewItemAttach_IsSubItem(object instance, object Value)
+        {
+            global::WinUICommunity.Components.NavigationViewItemAttach.SetIsSubItem((global::Microsoft.UI.Xaml.DependencyObject)instance, (global::System.Boolean)Value);
+        }
         private object get_338_NavigationViewItemStyleSelector_SubLevelTemplate(object instance)
         {
             return ((global::WinUICommunity.Components.NavigationViewItemStyleSelector)instance).SubLevelTemplate;
