@@ -77,6 +77,14 @@ public class AppProviderTests
     }
 
     [Fact]
+    public void TheIconMarkupExtensionsAreMarkedAsMarkupExtensions()
+    {
+        Assert.True(_provider.GetXamlTypeByName("WinUICommunity.FontIconExtension").IsMarkupExtension);
+        Assert.True(_provider.GetXamlTypeByName("WinUICommunity.BitmapIconExtension").IsMarkupExtension);
+        Assert.False(_provider.GetXamlTypeByName("ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings").IsMarkupExtension);
+    }
+
+    [Fact]
     public void AFlagsEnumIsCreatedFromNamesJoinedByCommas()
     {
         IXamlType kinds = _provider.GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ScrollingInputKinds");

@@ -399,6 +399,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
                 {
                     XamlUserType userType47 = new XamlUserType(this, typeName, userType, GetXamlTypeByName("WinUICommunity.TextIconExtension"));
                     userType47.Activator = Activate_47_FontIconExtension;
+                    userType47.SetIsMarkupExtension();
                     xamlType = userType47;
                 }
                 break;
@@ -406,6 +407,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
             case 48:
                 {
                     XamlUserType userType48 = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Markup.MarkupExtension"));
+                    userType48.SetIsMarkupExtension();
                     xamlType = userType48;
                 }
                 break;
@@ -691,6 +693,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
                 {
                     XamlUserType userType85 = new XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Markup.MarkupExtension"));
                     userType85.Activator = Activate_85_BitmapIconExtension;
+                    userType85.SetIsMarkupExtension();
                     xamlType = userType85;
                 }
                 break;

@@ -64,6 +64,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         private bool _isBindable;
         private bool _isReturnTypeStub;
         private bool _isLocalType;
+        private bool _isMarkupExtension;
         private string _contentPropertyName;
         private global::System.Collections.Generic.Dictionary<string, string> _memberNames;
         private global::System.Collections.Generic.Dictionary<string, object> _enumValues;
@@ -95,7 +96,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
 
         override public bool IsDictionary { get { return false; } }
 
-        override public bool IsMarkupExtension { get { return false; } }
+        override public bool IsMarkupExtension { get { return _isMarkupExtension; } }
 
         override public bool IsBindable { get { return _isBindable; } }
 
@@ -209,6 +210,11 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         public void SetIsBindable()
         {
             _isBindable = true;
+        }
+
+        public void SetIsMarkupExtension()
+        {
+            _isMarkupExtension = true;
         }
 
         public void SetIsReturnTypeStub()
