@@ -71,9 +71,29 @@ if (!type.IsConstructible || typeof(DependencyObject).IsAssignableFrom(type.Unde
     Console.WriteLine($"{type.FullName}: its instances are WinUI objects, which need the Windows App Runtime");
     return 0;
 }
-object instance = type.ActivateInstance();
+if (chosen.IsAttachable)
+{
+    Console.WriteLine($"{chosen.Name}: an attached member, set on WinUI objects, which need the Windows App Runtime");
+    return 0;
+}
+object instance;
+try
+{
+    instance = type.ActivateInstance();
+}
+catch (DllNotFoundException)
+{
+    Console.WriteLine($"{type.FullName}: its instances are WinUI objects, which need the Windows App Runtime");
+    return 0;
+}
 Type valueType = type.UnderlyingType.GetProperty(args[1]).PropertyType;
-chosen.SetValue(instance, TypeDescriptor.GetConverter(valueType).ConvertFromInvariantString(args[2]));
+TypeConverter converter = TypeDescriptor.GetConverter(valueType);
+if (!converter.CanConvertFrom(typeof(string)))
+{
+    Console.Error.WriteLine($"{args[1]}: a {valueType} cannot be given as text");
+    return 1;
+}
+chosen.SetValue(instance, converter.ConvertFromInvariantString(args[2]));
 Console.WriteLine($"{chosen.Name} = {chosen.GetValue(instance)}");
 return 0;
 
