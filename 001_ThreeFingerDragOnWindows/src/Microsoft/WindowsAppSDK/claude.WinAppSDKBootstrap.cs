@@ -248,7 +248,7 @@ namespace Microsoft.Windows.ApplicationModel.WindowsAppRuntime.DeploymentManager
                 var hr = result.ExtendedError.HResult;
                 // Terminate (failfast as an entry point static ctor/module initializer can not throw an exception)
                 global::System.Environment.Exit(hr);
-                global::System.Environment.FailFast($"WindowsAppRuntime.DeploymentManager.Initialize error 0x{{hr:X}}");
+                global::System.Environment.FailFast($"WindowsAppRuntime.DeploymentManager.Initialize error 0x{hr:X}");
             }
         }
 
