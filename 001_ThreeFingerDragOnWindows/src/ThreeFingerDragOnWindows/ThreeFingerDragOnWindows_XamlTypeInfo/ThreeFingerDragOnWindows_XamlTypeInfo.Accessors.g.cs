@@ -6,7 +6,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
     {
         private object get_173_ThreeFingerDragSettings_CursorAveragingProperty(object instance)
         {
-            return (global::System.Int32)((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).CursorAveragingProperty;
+            return ((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).CursorAveragingProperty;
         }
         private void set_173_ThreeFingerDragSettings_CursorAveragingProperty(object instance, object Value)
         {
@@ -14,7 +14,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_174_ThreeFingerDragSettings_StartDragThresholdProperty(object instance)
         {
-            return (global::System.Int32)((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).StartDragThresholdProperty;
+            return ((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).StartDragThresholdProperty;
         }
         private void set_174_ThreeFingerDragSettings_StartDragThresholdProperty(object instance, object Value)
         {
@@ -22,7 +22,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_175_ThreeFingerDragSettings_StopDragThresholdProperty(object instance)
         {
-            return (global::System.Int32)((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).StopDragThresholdProperty;
+            return ((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).StopDragThresholdProperty;
         }
         private void set_175_ThreeFingerDragSettings_StopDragThresholdProperty(object instance, object Value)
         {
@@ -30,7 +30,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_176_ThreeFingerDragSettings_MaxFingerMoveDistanceProperty(object instance)
         {
-            return (global::System.Int32)((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).MaxFingerMoveDistanceProperty;
+            return ((global::ThreeFingerDragOnWindows.settings.ThreeFingerDragSettings)instance).MaxFingerMoveDistanceProperty;
         }
         private void set_176_ThreeFingerDragSettings_MaxFingerMoveDistanceProperty(object instance, object Value)
         {
@@ -38,7 +38,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_177_ProgressRing_IsActive(object instance)
         {
-            return (global::System.Boolean)((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive;
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsActive;
         }
         private void set_177_ProgressRing_IsActive(object instance, object Value)
         {
@@ -46,7 +46,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_178_ProgressRing_IsIndeterminate(object instance)
         {
-            return (global::System.Boolean)((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate;
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).IsIndeterminate;
         }
         private void set_178_ProgressRing_IsIndeterminate(object instance, object Value)
         {
@@ -54,7 +54,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_179_ProgressRing_Maximum(object instance)
         {
-            return (global::System.Double)((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum;
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Maximum;
         }
         private void set_179_ProgressRing_Maximum(object instance, object Value)
         {
@@ -62,7 +62,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_180_ProgressRing_Minimum(object instance)
         {
-            return (global::System.Double)((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum;
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Minimum;
         }
         private void set_180_ProgressRing_Minimum(object instance, object Value)
         {
@@ -74,7 +74,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_182_ProgressRing_Value(object instance)
         {
-            return (global::System.Double)((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value;
+            return ((global::Microsoft.UI.Xaml.Controls.ProgressRing)instance).Value;
         }
         private void set_182_ProgressRing_Value(object instance, object Value)
         {
@@ -82,7 +82,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_183_TaskbarIcon_ToolTipText(object instance)
         {
-            return (global::System.String)((global::H.NotifyIcon.TaskbarIcon)instance).ToolTipText;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).ToolTipText;
         }
         private void set_183_TaskbarIcon_ToolTipText(object instance, object Value)
         {
@@ -98,7 +98,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_185_TaskbarIcon_MenuActivation(object instance)
         {
-            return (global::H.NotifyIcon.Core.PopupActivationMode)((global::H.NotifyIcon.TaskbarIcon)instance).MenuActivation;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).MenuActivation;
         }
         private void set_185_TaskbarIcon_MenuActivation(object instance, object Value)
         {
@@ -106,7 +106,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_186_TaskbarIcon_NoLeftClickDelay(object instance)
         {
-            return (global::System.Boolean)((global::H.NotifyIcon.TaskbarIcon)instance).NoLeftClickDelay;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).NoLeftClickDelay;
         }
         private void set_186_TaskbarIcon_NoLeftClickDelay(object instance, object Value)
         {
@@ -126,15 +126,15 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_189_TaskbarIcon_IsCreated(object instance)
         {
-            return (global::System.Boolean)((global::H.NotifyIcon.TaskbarIcon)instance).IsCreated;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).IsCreated;
         }
         private object get_190_TaskbarIcon_IsDisposed(object instance)
         {
-            return (global::System.Boolean)((global::H.NotifyIcon.TaskbarIcon)instance).IsDisposed;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).IsDisposed;
         }
         private object get_191_TaskbarIcon_SupportsCustomToolTips(object instance)
         {
-            return (global::System.Boolean)((global::H.NotifyIcon.TaskbarIcon)instance).SupportsCustomToolTips;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).SupportsCustomToolTips;
         }
         private object get_192_TaskbarIcon_DoubleClickCommand(object instance)
         {
@@ -194,7 +194,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_199_TaskbarIcon_ContextMenuMode(object instance)
         {
-            return (global::H.NotifyIcon.ContextMenuMode)((global::H.NotifyIcon.TaskbarIcon)instance).ContextMenuMode;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).ContextMenuMode;
         }
         private void set_199_TaskbarIcon_ContextMenuMode(object instance, object Value)
         {
@@ -202,7 +202,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_200_TaskbarIcon_PopupActivation(object instance)
         {
-            return (global::H.NotifyIcon.Core.PopupActivationMode)((global::H.NotifyIcon.TaskbarIcon)instance).PopupActivation;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).PopupActivation;
         }
         private void set_200_TaskbarIcon_PopupActivation(object instance, object Value)
         {
@@ -222,7 +222,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_203_TaskbarIcon_PopupPlacement(object instance)
         {
-            return (global::Microsoft.UI.Xaml.Controls.Primitives.PlacementMode)((global::H.NotifyIcon.TaskbarIcon)instance).PopupPlacement;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).PopupPlacement;
         }
         private void set_203_TaskbarIcon_PopupPlacement(object instance, object Value)
         {
@@ -230,7 +230,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_204_TaskbarIcon_PopupOffset(object instance)
         {
-            return (global::Microsoft.UI.Xaml.Thickness)((global::H.NotifyIcon.TaskbarIcon)instance).PopupOffset;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).PopupOffset;
         }
         private void set_204_TaskbarIcon_PopupOffset(object instance, object Value)
         {
@@ -238,7 +238,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_205_TaskbarIcon_Id(object instance)
         {
-            return (global::System.Guid)((global::H.NotifyIcon.TaskbarIcon)instance).Id;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).Id;
         }
         private void set_205_TaskbarIcon_Id(object instance, object Value)
         {
@@ -246,7 +246,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_206_TaskbarIcon_CustomName(object instance)
         {
-            return (global::System.String)((global::H.NotifyIcon.TaskbarIcon)instance).CustomName;
+            return ((global::H.NotifyIcon.TaskbarIcon)instance).CustomName;
         }
         private void set_206_TaskbarIcon_CustomName(object instance, object Value)
         {
@@ -294,15 +294,15 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_213_TreeViewNode_Depth(object instance)
         {
-            return (global::System.Int32)((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Depth;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Depth;
         }
         private object get_214_TreeViewNode_HasChildren(object instance)
         {
-            return (global::System.Boolean)((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasChildren;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasChildren;
         }
         private object get_215_TreeViewNode_HasUnrealizedChildren(object instance)
         {
-            return (global::System.Boolean)((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren;
         }
         private void set_215_TreeViewNode_HasUnrealizedChildren(object instance, object Value)
         {
@@ -310,7 +310,7 @@ namespace ThreeFingerDragOnWindows.ThreeFingerDragOnWindows_XamlTypeInfo
         }
         private object get_216_TreeViewNode_IsExpanded(object instance)
         {
-            return (global::System.Boolean)((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded;
         }
         private void set_216_TreeViewNode_IsExpanded(object instance, object Value)
         {
