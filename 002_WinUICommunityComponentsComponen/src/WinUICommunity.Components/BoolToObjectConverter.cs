@@ -9,7 +9,7 @@ public class BoolToObjectConverter : DependencyObject
 
     public object FalseValue
     {
-        get => (object)GetValue(FalseValueProperty);
+        get => GetValue(FalseValueProperty);
         set => SetValue(FalseValueProperty, value);
     }
 
@@ -18,7 +18,7 @@ public class BoolToObjectConverter : DependencyObject
 
     public object TrueValue
     {
-        get => (object)GetValue(TrueValueProperty);
+        get => GetValue(TrueValueProperty);
         set => SetValue(TrueValueProperty, value);
     }
 }

@@ -11,7 +11,7 @@ public class Divider : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 

@@ -22,7 +22,7 @@ public class FlipSide : Control
 
     public object Side1
     {
-        get => (object)GetValue(Side1Property);
+        get => GetValue(Side1Property);
         set => SetValue(Side1Property, value);
     }
 
@@ -31,7 +31,7 @@ public class FlipSide : Control
 
     public object Side2
     {
-        get => (object)GetValue(Side2Property);
+        get => GetValue(Side2Property);
         set => SetValue(Side2Property, value);
     }
 }

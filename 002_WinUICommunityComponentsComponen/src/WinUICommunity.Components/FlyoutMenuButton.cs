@@ -10,7 +10,7 @@ public class FlyoutMenuButton : Button
 
     public object Icon
     {
-        get => (object)GetValue(IconProperty);
+        get => GetValue(IconProperty);
         set => SetValue(IconProperty, value);
     }
 }

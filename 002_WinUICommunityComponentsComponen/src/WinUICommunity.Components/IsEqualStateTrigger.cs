@@ -9,7 +9,7 @@ public class IsEqualStateTrigger : StateTriggerBase
 
     public object Value
     {
-        get => (object)GetValue(ValueProperty);
+        get => GetValue(ValueProperty);
         set => SetValue(ValueProperty, value);
     }
 
@@ -18,7 +18,7 @@ public class IsEqualStateTrigger : StateTriggerBase
 
     public object To
     {
-        get => (object)GetValue(ToProperty);
+        get => GetValue(ToProperty);
         set => SetValue(ToProperty, value);
     }
 }

@@ -9,7 +9,7 @@ public class IsNullOrEmptyStateTrigger : StateTriggerBase
 
     public object Value
     {
-        get => (object)GetValue(ValueProperty);
+        get => GetValue(ValueProperty);
         set => SetValue(ValueProperty, value);
     }
 }

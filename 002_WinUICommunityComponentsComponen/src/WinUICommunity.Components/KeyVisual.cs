@@ -10,7 +10,7 @@ public class KeyVisual : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 

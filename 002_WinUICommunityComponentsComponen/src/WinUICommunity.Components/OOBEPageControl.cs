@@ -46,7 +46,7 @@ public class OOBEPageControl : UserControl
 
     public object PageContent
     {
-        get => (object)GetValue(PageContentProperty);
+        get => GetValue(PageContentProperty);
         set => SetValue(PageContentProperty, value);
     }
 }

@@ -10,7 +10,7 @@ public class OptionsPageControl : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 
@@ -46,7 +46,7 @@ public class OptionsPageControl : Control
 
     public object Footer
     {
-        get => (object)GetValue(FooterProperty);
+        get => GetValue(FooterProperty);
         set => SetValue(FooterProperty, value);
     }
 
@@ -82,7 +82,7 @@ public class OptionsPageControl : Control
 
     public object FooterHeader
     {
-        get => (object)GetValue(FooterHeaderProperty);
+        get => GetValue(FooterHeaderProperty);
         set => SetValue(FooterHeaderProperty, value);
     }
 
@@ -118,7 +118,7 @@ public class OptionsPageControl : Control
 
     public object Pane
     {
-        get => (object)GetValue(PaneProperty);
+        get => GetValue(PaneProperty);
         set => SetValue(PaneProperty, value);
     }
 
@@ -163,7 +163,7 @@ public class OptionsPageControl : Control
 
     public object Bar
     {
-        get => (object)GetValue(BarProperty);
+        get => GetValue(BarProperty);
         set => SetValue(BarProperty, value);
     }
 
@@ -172,7 +172,7 @@ public class OptionsPageControl : Control
 
     public object BarFooter
     {
-        get => (object)GetValue(BarFooterProperty);
+        get => GetValue(BarFooterProperty);
         set => SetValue(BarFooterProperty, value);
     }
 

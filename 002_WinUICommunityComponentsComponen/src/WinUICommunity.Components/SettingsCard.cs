@@ -11,7 +11,7 @@ public class SettingsCard : ButtonBase
 
     public object Description
     {
-        get => (object)GetValue(DescriptionProperty);
+        get => GetValue(DescriptionProperty);
         set => SetValue(DescriptionProperty, value);
     }
 
@@ -20,7 +20,7 @@ public class SettingsCard : ButtonBase
 
     public object Header
     {
-        get => (object)GetValue(HeaderProperty);
+        get => GetValue(HeaderProperty);
         set => SetValue(HeaderProperty, value);
     }
 

@@ -11,7 +11,7 @@ public class SettingsExpander : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 
@@ -38,7 +38,7 @@ public class SettingsExpander : Control
 
     public object ItemsSource
     {
-        get => (object)GetValue(ItemsSourceProperty);
+        get => GetValue(ItemsSourceProperty);
         set => SetValue(ItemsSourceProperty, value);
     }
 
@@ -47,7 +47,7 @@ public class SettingsExpander : Control
 
     public object ItemTemplate
     {
-        get => (object)GetValue(ItemTemplateProperty);
+        get => GetValue(ItemTemplateProperty);
         set => SetValue(ItemTemplateProperty, value);
     }
 
@@ -56,7 +56,7 @@ public class SettingsExpander : Control
 
     public object Header
     {
-        get => (object)GetValue(HeaderProperty);
+        get => GetValue(HeaderProperty);
         set => SetValue(HeaderProperty, value);
     }
 
@@ -65,7 +65,7 @@ public class SettingsExpander : Control
 
     public object Description
     {
-        get => (object)GetValue(DescriptionProperty);
+        get => GetValue(DescriptionProperty);
         set => SetValue(DescriptionProperty, value);
     }
 

@@ -11,7 +11,7 @@ public class SettingsGroup : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 
@@ -38,7 +38,7 @@ public class SettingsGroup : Control
 
     public object Header
     {
-        get => (object)GetValue(HeaderProperty);
+        get => GetValue(HeaderProperty);
         set => SetValue(HeaderProperty, value);
     }
 
@@ -47,7 +47,7 @@ public class SettingsGroup : Control
 
     public object Description
     {
-        get => (object)GetValue(DescriptionProperty);
+        get => GetValue(DescriptionProperty);
         set => SetValue(DescriptionProperty, value);
     }
 }

@@ -65,7 +65,7 @@ public class SettingsPageControl : UserControl
 
     public object ModuleContent
     {
-        get => (object)GetValue(ModuleContentProperty);
+        get => GetValue(ModuleContentProperty);
         set => SetValue(ModuleContentProperty, value);
     }
 }

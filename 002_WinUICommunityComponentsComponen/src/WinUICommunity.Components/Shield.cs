@@ -20,7 +20,7 @@ public class Shield : ButtonBase
 
     public object Subject
     {
-        get => (object)GetValue(SubjectProperty);
+        get => GetValue(SubjectProperty);
         set => SetValue(SubjectProperty, value);
     }
 
@@ -29,7 +29,7 @@ public class Shield : ButtonBase
 
     public object Status
     {
-        get => (object)GetValue(StatusProperty);
+        get => GetValue(StatusProperty);
         set => SetValue(StatusProperty, value);
     }
 }

@@ -19,7 +19,7 @@ public class SimpleSettingsGroup : ItemsControl
 
     public object Description
     {
-        get => (object)GetValue(DescriptionProperty);
+        get => GetValue(DescriptionProperty);
         set => SetValue(DescriptionProperty, value);
     }
 }

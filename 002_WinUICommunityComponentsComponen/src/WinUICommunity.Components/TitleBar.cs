@@ -145,7 +145,7 @@ public class TitleBar : Control
 
     public object Content
     {
-        get => (object)GetValue(ContentProperty);
+        get => GetValue(ContentProperty);
         set => SetValue(ContentProperty, value);
     }
 
@@ -154,7 +154,7 @@ public class TitleBar : Control
 
     public object Footer
     {
-        get => (object)GetValue(FooterProperty);
+        get => GetValue(FooterProperty);
         set => SetValue(FooterProperty, value);
     }
 

@@ -9,7 +9,7 @@ public class DoubleToObjectConverter : DependencyObject
 
     public object FalseValue
     {
-        get => (object)GetValue(FalseValueProperty);
+        get => GetValue(FalseValueProperty);
         set => SetValue(FalseValueProperty, value);
     }
 
@@ -27,7 +27,7 @@ public class DoubleToObjectConverter : DependencyObject
 
     public object TrueValue
     {
-        get => (object)GetValue(TrueValueProperty);
+        get => GetValue(TrueValueProperty);
         set => SetValue(TrueValueProperty, value);
     }
 
@@ -36,7 +36,7 @@ public class DoubleToObjectConverter : DependencyObject
 
     public object NullValue
     {
-        get => (object)GetValue(NullValueProperty);
+        get => GetValue(NullValueProperty);
         set => SetValue(NullValueProperty, value);
     }
 
