@@ -1,6 +1,6 @@
 // Asks the library's XAML metadata provider about one type, as an app that lists it among its
 // providers would:
-//   dotnet run --project 002_WinUICommunityComponentsComponen/example -- TYPE [MEMBER VALUE]
+//   dotnet run --project WinUICommunity.Components/example -- TYPE [MEMBER VALUE]
 // It prints the type's full name, base type and members with their type names; given a member
 // and a value, it creates an instance (for types whose instances are plain objects), sets the
 // member from the value and prints what reading it back gives.
